@@ -1,0 +1,9 @@
+using System;
+
+namespace CHENIL_MOBILE
+{
+	[Serializable]
+	public class listeMobile
+	{
+	}
+}
