@@ -49,8 +49,7 @@ namespace CHENIL_MOBILE
 		public ArrayList getPages() {
 			if (pages == null)
 			{
-				ArrayList tmp = new ArrayList();
-				return tmp;
+				return new ArrayList();
 			}
 			return pages;
 		}
@@ -58,8 +57,7 @@ namespace CHENIL_MOBILE
 		public ArrayList getDatesHTML() {
 			if (datesHTML == null)
 			{
-				ArrayList tmp = new ArrayList();
-				return tmp;
+				return new ArrayList();
 			}
 			return datesHTML;
 		}
@@ -67,8 +65,7 @@ namespace CHENIL_MOBILE
 		public ArrayList getDatesPhotos() {
 			if (datesPhotos == null)
 			{
-				ArrayList tmp = new ArrayList();
-				return tmp;
+				return new ArrayList();
 			}
 			return datesPhotos;
 		}
@@ -76,16 +73,14 @@ namespace CHENIL_MOBILE
 		public ArrayList getDatesDocs() {
 			if (datesDocs == null)
 			{
-				ArrayList tmp = new ArrayList();
-				return tmp;
+				return new ArrayList();
 			}
 			return datesDocs;
 		}
 
 		public ArrayList getDatesExport() {
 			if (datesExport == null) {
-				ArrayList tmp = new ArrayList();
-				return tmp;
+				return new ArrayList();
 			}
 			return datesExport;
 		}
